@@ -1,0 +1,110 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace WobblerSeamTracker
+{
+    public class ViewForm : Form
+    {
+        private IContainer components;
+        private PictureBox pboxView;
+        private GraphicalOverlay graphicOverlay;
+        private float slope = 0.0f;
+        private float offset = 0.0f;
+        private float centerOffset = 0.0f;
+        private bool showMask = false;
+        private bool showLine;
+        private bool showArea;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Forms Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pboxView = new System.Windows.Forms.PictureBox();
+            this.graphicOverlay = new WobblerSeamTracker.GraphicalOverlay(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.pboxView)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pboxView
+            // 
+            this.pboxView.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pboxView.Location = new System.Drawing.Point(0, 0);
+            this.pboxView.Name = "pboxView";
+            this.pboxView.Size = new System.Drawing.Size(800, 600);
+            this.pboxView.TabIndex = 1;
+            this.pboxView.TabStop = false;
+            // 
+            // ViewForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 599);
+            this.ControlBox = false;
+            this.Controls.Add(this.pboxView);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ViewForm";
+            this.ShowIcon = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            ((System.ComponentModel.ISupportInitialize)(this.pboxView)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        public ViewForm()
+        {
+            InitializeComponent();
+            graphicOverlay.Owner = this;
+        }
+
+        /// <summary>
+        /// Nothing changes unless both image and region are present, so the overlay settings and
+        /// the picture stay from the same frame.
+        /// </summary>
+        public void updateView(CameraImage cameraImage)
+        {
+            if ((cameraImage.image == null) || (cameraImage.region == null))
+            {
+                return;
+            }
+            else
+            {
+                slope = cameraImage.slope;
+                offset = cameraImage.offset;
+                centerOffset = cameraImage.centerOffset;
+
+                showMask = cameraImage.ShowMask;
+                showLine = cameraImage.ShowLine;
+                showArea = cameraImage.ShowArea;
+
+                Bitmap viewImage = cameraImage.image;
+
+                if (viewImage == null)
+                {
+                    return;
+                }
+
+                // The region clips what the picture box paints, so only that part of the camera
+                // image shows.
+                pboxView.Region = cameraImage.region;
+                pboxView.Image = viewImage;
+
+                // Child controls are invalidated too, so the overlay repaints with the slope,
+                // offset and flags just stored.
+                Invalidate(true);
+            }
+        }
+    }
+}
