@@ -15,6 +15,7 @@ namespace WobblerSeamTracker
         private bool showMask = false;
         private bool showLine;
         private bool showArea;
+        private float? crossHair;
 
         protected override void Dispose(bool disposing)
         {
@@ -34,6 +35,10 @@ namespace WobblerSeamTracker
             this.graphicOverlay = new WobblerSeamTracker.GraphicalOverlay(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pboxView)).BeginInit();
             this.SuspendLayout();
+            // 
+            // graphicOverlay
+            // 
+            this.graphicOverlay.Paint += new System.EventHandler<System.Windows.Forms.PaintEventArgs>(this.graphicOverlay_Paint);
             // 
             // pboxView
             // 
@@ -104,6 +109,40 @@ namespace WobblerSeamTracker
                 // Child controls are invalidated too, so the overlay repaints with the slope,
                 // offset and flags just stored.
                 Invalidate(true);
+            }
+        }
+
+        /// <summary>
+        /// The column of the cross hairs, or null to hide them.
+        /// </summary>
+        public float? CrossHair
+        {
+            set
+            {
+                crossHair = value;
+                Invalidate(true);
+            }
+        }
+
+        /// <summary>
+        /// Draws in image coordinates at pboxView's place. The library counts rows from the bottom,
+        /// so the seam's column at image row r is slope * (NR - r) + offset.
+        /// </summary>
+        private void graphicOverlay_Paint(object sender, PaintEventArgs e)
+        {
+            Point view = pboxView.Coordinates().Location;
+            e.Graphics.TranslateTransform(view.X, view.Y);
+
+            if (showMask && pboxView.Region != null)
+                e.Graphics.DrawRectangle(Pens.Yellow, Rectangle.Round(pboxView.Region.GetBounds(e.Graphics)));
+            if (showLine)
+                e.Graphics.DrawLine(Pens.Red, slope * Camera.NR + offset, 0, slope + offset, Camera.NR - 1);
+            if (showArea)
+                e.Graphics.DrawLine(Pens.Lime, centerOffset, 0, centerOffset, Camera.NR - 1);
+            if (crossHair.HasValue)
+            {
+                e.Graphics.DrawLine(Pens.Cyan, crossHair.Value, 0, crossHair.Value, Camera.NR - 1);
+                e.Graphics.DrawLine(Pens.Cyan, 0, Camera.NR / 2, Camera.NC - 1, Camera.NR / 2);
             }
         }
     }

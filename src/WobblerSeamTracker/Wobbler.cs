@@ -165,6 +165,7 @@ namespace WobblerSeamTracker
             set
             {
                 string offsetMsg = offsetCmd + value.ToString() + "\r";
+                sendWobbleControlMsg(offsetMsg);
                 prevOffset = value;
             }
         }

@@ -78,7 +78,9 @@ namespace WobblerSeamTracker
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-
+            // The field order of the PROG reply: id, 1, mode, frequency, amplitude, offset, speed.
+            parent.sendWobbleControlMsg("*PROG:" + programID + ";1;" + cmbxMode.SelectedIndex + ";" + txbxFreq.Text + ";" +
+                                        txbxAmp.Text + ";" + txbxOffset.Text + ";" + txbxMatSpd.Text + ";\r");
         }
 
 
