@@ -21,6 +21,24 @@ static class UI
         return form;
     }
 
+    /// <summary>Runs the test on a main window, then disconnects all and closes it.</summary>
+    public static void With(string settingsFile, Action<MainForm> test)
+    {
+        using (MainForm form = Open(settingsFile))
+        {
+            try
+            {
+                test(form);
+            }
+            finally
+            {
+                Click(form, "btnCameraDisconnect");
+                Click(form, "btnWobblerDisconnect");
+                Click(form, "btnIlluminatorDisconnect");
+            }
+        }
+    }
+
     public static string NewSettingsFile()
     {
         return Path.Combine(Path.GetTempPath(), "wst-" + Guid.NewGuid() + ".cfg");
@@ -79,12 +97,23 @@ static class UI
 
     public static void Menu(MainForm form, string item)
     {
-        ((ToolStripMenuItem)Find<MenuStrip>(form, "menuStrip").Items.Find(item, true).Single()).PerformClick();
+        menuItems(Find<MenuStrip>(form, "menuStrip").Items).Single(i => i.Name == item).PerformClick();
+    }
+
+    private static IEnumerable<ToolStripMenuItem> menuItems(ToolStripItemCollection items)
+    {
+        foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+        {
+            yield return item;
+            foreach (ToolStripMenuItem child in menuItems(item.DropDownItems))
+                yield return child;
+        }
     }
 
     /// <summary>Opens a modal dialog from the menu and runs the action on it once it shows.</summary>
     public static void Dialog<T>(MainForm form, string item, Action<T> action) where T : Form
     {
+        Exception failure = null;
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 };
         timer.Tick += (s, e) =>
         {
@@ -96,14 +125,17 @@ static class UI
             {
                 action(dialog);
             }
-            finally
+            catch (Exception ex)
             {
-                dialog.Close();
+                failure = ex;
             }
+            dialog.Close();
         };
         timer.Start();
         Menu(form, item);
         timer.Dispose();
+        if (failure != null)
+            throw failure;
     }
 }
 
