@@ -20,6 +20,12 @@ public class CameraTests
             Assert.Equal("05", UI.Text(form, "lblSeamWidthPx"));
             Assert.Equal("0.0", UI.Text(form, "lblLSE"));
 
+            Control view = UI.Find<ViewForm>(form, "ViewForm");
+            UI.Find<CheckBox>(form, "ckbxSeamTrackLine").Checked = true;
+            Assert.True(UI.WaitFor(() => UI.Drawn(view, Color.Red, 300, 100)));
+            UI.Find<CheckBox>(form, "ckbxSeamTrackLine").Checked = false;
+            Assert.True(UI.WaitFor(() => !UI.Drawn(view, Color.Red, 300, 100)));
+
             Frames.Seam(250);
             Assert.True(UI.WaitFor(() => UI.Text(form, "lblOffsetPx") == "250.0"));
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -93,6 +94,17 @@ static class UI
     public static void Click(Control parent, string button)
     {
         Find<Button>(parent, button).PerformClick();
+    }
+
+    /// <summary>Whether the view's drawing has the colour within a pixel of (x, y).</summary>
+    public static bool Drawn(Control view, Color color, float x, int y)
+    {
+        Pump(100);
+        using (Bitmap shot = new Bitmap(view.Width, view.Height))
+        {
+            view.DrawToBitmap(shot, new Rectangle(0, 0, view.Width, view.Height));
+            return new[] { -1, 0, 1 }.Any(dx => shot.GetPixel((int)Math.Round(x) + dx, y).ToArgb() == color.ToArgb());
+        }
     }
 
     public static void Menu(MainForm form, string item)
