@@ -24,7 +24,6 @@ namespace WobblerSeamTracker
 
         public Form Owner
         {
-            get { return form; }
             set
             {
                 if (form != null)

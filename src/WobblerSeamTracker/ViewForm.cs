@@ -133,7 +133,7 @@ namespace WobblerSeamTracker
             Point view = pboxView.Coordinates().Location;
             e.Graphics.TranslateTransform(view.X, view.Y);
 
-            if (showMask && pboxView.Region != null)
+            if (showMask)
                 e.Graphics.DrawRectangle(Pens.Yellow, Rectangle.Round(pboxView.Region.GetBounds(e.Graphics)));
             if (showLine)
                 e.Graphics.DrawLine(Pens.Red, slope * Camera.NR + offset, 0, slope + offset, Camera.NR - 1);
