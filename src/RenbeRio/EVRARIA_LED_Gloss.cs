@@ -131,7 +131,10 @@ namespace RenbeRio {
 
         public bool Blink {
             get { return blink; }
-            set { blink = value; }
+            set {
+                blink = value;
+                Status = status;
+            }
         }
 
         public int Interval {

@@ -15,7 +15,7 @@ namespace RenbeRio {
         string ipaddr = "10.0.0.20";
         ArrayList sRxBuffer = new ArrayList();
 
-        private static bool connected = false;
+        private bool connected = false;
         public bool isConnected { get { return connected; } }
 
         public event EventHandler RxEvent;
@@ -57,7 +57,7 @@ namespace RenbeRio {
             bool retVal = true;
             try {
                 if (netStream.CanWrite) {
-                    lock (data) {
+                    lock (netStream) {
                         Byte[] outData = Encoding.ASCII.GetBytes(data.ToString());
                         netStream.Write(outData, 0, outData.Length);
                     }
@@ -94,6 +94,7 @@ namespace RenbeRio {
                     }
                 } catch (Exception j) {
                     Console.WriteLine("ERROR (" + ipaddr + "):  EthernetInterface.networkReceiver_DoWork() " + j.Message);
+                    connected = false;
                     break;
                 }
                 OnRxEvent(EventArgs.Empty);
@@ -134,22 +135,20 @@ namespace RenbeRio {
             if (client == null)
                 return;
 
-            if (client.Connected) {
-                try {
-                    networkReceiverRun = false;
-                    netStream.Close();
-                    netStream.Dispose();
+            try {
+                networkReceiverRun = false;
+                netStream.Close();
+                netStream.Dispose();
 
-                    rxTask.CancelAsync();
-                    rxTask.Dispose();
+                rxTask.CancelAsync();
+                rxTask.Dispose();
 
-                    client.Close();
-                    connected = client.Connected;
+                client.Close();
+                connected = client.Connected;
 
-                    client = null;
-                    netStream = null;
-                } catch (Exception e) { Console.WriteLine("EthernetInterface.CloseConnection(): " + e.Message); }
-            }
+                client = null;
+                netStream = null;
+            } catch (Exception e) { Console.WriteLine("EthernetInterface.CloseConnection(): " + e.Message); }
         }
     }
 }

@@ -141,6 +141,7 @@ namespace WobblerSeamTracker
 
                 CameraConfig cConfig = new CameraConfig(this, ref settings);              
                 cConfig.ShowDialog();
+                cConfig.Dispose();
 
             } catch (Exception e) {
                 parent.debugWrite("ERROR: MainForm.cameraSettingsToolMenu_Click() = " + e.Message);

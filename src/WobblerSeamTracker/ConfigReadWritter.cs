@@ -3,6 +3,10 @@ using RenbeRio;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.InteropServices;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
 
 
 namespace WobblerSeamTracker
@@ -23,6 +27,7 @@ namespace WobblerSeamTracker
                 using (Stream stream = File.Open(cfgFileName, FileMode.Open))
                 {
                     BinaryFormatter bin = new BinaryFormatter();
+                    bin.Binder = new SettingsBinder();
                     SysCfg = (SystemSettings)bin.Deserialize(stream);
                 }
                
@@ -56,6 +61,23 @@ namespace WobblerSeamTracker
                 return false;
             }
             return true;
+        }
+
+        //lets the reader make only the settings classes found in a settings file
+        private class SettingsBinder : SerializationBinder
+        {
+            private static readonly Type[] settingsTypes = { typeof(SystemSettings), typeof(CameraSettings), typeof(IlluminatorSettings),
+                typeof(WobblerSettings), typeof(MainformSettings), typeof(NetworkConfig), typeof(IPAddress), typeof(AddressFamily) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in settingsTypes)
+                {
+                    if (type.FullName == typeName && type.Assembly.GetName().Name == new AssemblyName(assemblyName).Name)
+                        return type;
+                }
+                throw new SerializationException("Not a settings type: " + typeName);
+            }
         }
     }
 }

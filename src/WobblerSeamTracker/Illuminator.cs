@@ -86,8 +86,8 @@ namespace WobblerSeamTracker
         {
             if (connect)
             {
-                // The handler is subscribed again on every connect(true), so repeated connects
-                // stack duplicate handlers and each reply gets processed several times.
+                // Removed first, so repeated connects keep a single handler.
+                illumClient.RxEvent -= new EventHandler(client_RxEvent);
                 illumClient.RxEvent += new EventHandler(client_RxEvent);
                 // The init commands are sent only after a successful connect, which pushes the
                 // cached settings to the device.
@@ -174,6 +174,7 @@ namespace WobblerSeamTracker
                 IlluminatorConfigForm illumForm = new IlluminatorConfigForm(parent, this);
                 illumForm.Enabled = true;
                 illumForm.ShowDialog();    //stop program interaction until user is done with the illuminator setup
+                illumForm.Dispose();
             }
             catch (Exception e)
             {

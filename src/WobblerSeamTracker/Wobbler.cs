@@ -84,6 +84,7 @@ namespace WobblerSeamTracker
             {
                 if (controlClient.Connect(networkConfig))
                 {
+                    controlClient.RxEvent -= new System.EventHandler(controlClient_RxEvent);
                     controlClient.RxEvent += new System.EventHandler(controlClient_RxEvent);
                     parent.debugWrite ("INFO: Wobbler control client connected");
                     parent.WobConn1Status.Text = "Connected";
@@ -260,7 +261,8 @@ namespace WobblerSeamTracker
                 parent.WobConn2Status.Text = "Connecting...";
                 parent.WobConn2Status.ForeColor = Color.DarkOrange;
                 parent.WobConn2Status.Refresh();
-                connect(true);
+                if (!connect(true))
+                    updateTimer.Start();  // the next tick tries again
             }
         }
 

@@ -179,32 +179,35 @@ namespace WobblerSeamTracker
                 // initialize alarm field with all bits set 
                 int alarm = 0xFFFF;
 
-                // read the alarm field on the UI thread
-                this.Invoke((MethodInvoker)(() => { alarm = alarms; }));
+                // read the alarm field and set the LEDs on the UI thread
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    alarm = alarms;
 
-                // System Not Okay 
-                ledSystemOk.Status = ((alarm & SYSTEM_NOT_OKAY) == SYSTEM_NOT_OKAY) ? true : false;
+                    // System Not Okay 
+                    ledSystemOk.Status = ((alarm & SYSTEM_NOT_OKAY) == SYSTEM_NOT_OKAY) ? true : false;
 
-                // Interlock Open  
-                ledInterlock.Status = ((alarm & INTERLOCK_OPEN) == INTERLOCK_OPEN) ? true : false;
+                    // Interlock Open  
+                    ledInterlock.Status = ((alarm & INTERLOCK_OPEN) == INTERLOCK_OPEN) ? true : false;
 
-                // Wobble Active  
-                ledWobbleActive.Status = ((alarm & WOBBLE_ACTIVE) == WOBBLE_ACTIVE) ? true : false;
+                    // Wobble Active  
+                    ledWobbleActive.Status = ((alarm & WOBBLE_ACTIVE) == WOBBLE_ACTIVE) ? true : false;
 
-                // X-Axis Fault 
-                ledXAxisFault.Status = ((alarm & X_AXIS_FAULT) == X_AXIS_FAULT) ? true : false;
+                    // X-Axis Fault 
+                    ledXAxisFault.Status = ((alarm & X_AXIS_FAULT) == X_AXIS_FAULT) ? true : false;
 
-                // Y-Axis Fault 
-                ledYAxisFault.Status = ((alarm & Y_AXIS_FAULT) == Y_AXIS_FAULT) ? true : false;
+                    // Y-Axis Fault 
+                    ledYAxisFault.Status = ((alarm & Y_AXIS_FAULT) == Y_AXIS_FAULT) ? true : false;
 
-                // X-Position Fault 
-                ledXPosFault.Status = ((alarm & X_POSITION_FAULT) == X_POSITION_FAULT) ? true: false;
+                    // X-Position Fault 
+                    ledXPosFault.Status = ((alarm & X_POSITION_FAULT) == X_POSITION_FAULT) ? true: false;
 
-                // Y-Position Fault 
-                ledYPosFault.Status = ((alarm & Y_POSITION_FAULT) == Y_POSITION_FAULT) ? true : false;
+                    // Y-Position Fault 
+                    ledYPosFault.Status = ((alarm & Y_POSITION_FAULT) == Y_POSITION_FAULT) ? true : false;
 
-                // Thermal Fault 
-                ledThermalFault.Status = ((alarm & THERMAL_SWITCH) == THERMAL_SWITCH) ? true : false;
+                    // Thermal Fault 
+                    ledThermalFault.Status = ((alarm & THERMAL_SWITCH) == THERMAL_SWITCH) ? true : false;
+                }));
 
             }
             catch (Exception ex)

@@ -26,6 +26,14 @@ public class LedTests
             led.Status = true;
             Assert.True(UI.WaitFor(() => shown(led).ToArgb() == off.ToArgb(), 2000));
             Assert.True(UI.WaitFor(() => shown(led).ToArgb() == Color.Blue.ToArgb(), 2000));
+
+            // Blink turned off while the off image shows, and on again while lit.
+            Assert.True(UI.WaitFor(() => shown(led).ToArgb() == off.ToArgb(), 2000));
+            led.Blink = false;
+            Assert.Equal(Color.Blue.ToArgb(), shown(led).ToArgb());
+            led.Status = true;
+            led.Blink = true;
+            Assert.True(UI.WaitFor(() => shown(led).ToArgb() == off.ToArgb(), 2000));
         }
     }
 }

@@ -39,30 +39,39 @@ public class WobblerTests
     [Fact]
     public void ConnectAsksTheFocalLengthThenPollsAndFillsThePanel()
     {
-        using (Peer peer = wobblerPeer())
-            UI.With(UI.SettingsFile(s => { }), form =>
-            {
-                UI.Click(form, "btnWobblerConnect");
-                Assert.Equal("Connected", form.WobConn1Status.Text);
-                Assert.Equal("Connected", form.WobConn2Status.Text);
-                Assert.True(UI.WaitFor(() => peer.Lines.Count >= 6 && panelFilled(form)));
-                Assert.Equal(new[] { "?FOCL:;", "?PSEL:;", "?PROG:3;", "?ALRM:;", "?WOBL:;", "?TRAK:;" }, peer.Lines.Take(6));
+        // The panel is filled from the receive thread, so each control must be reached on its own.
+        Control.CheckForIllegalCrossThreadCalls = true;
+        try
+        {
+            using (Peer peer = wobblerPeer())
+                UI.With(UI.SettingsFile(s => { }), form =>
+                {
+                    UI.Click(form, "btnWobblerConnect");
+                    Assert.Equal("Connected", form.WobConn1Status.Text);
+                    Assert.Equal("Connected", form.WobConn2Status.Text);
+                    Assert.True(UI.WaitFor(() => peer.Lines.Count >= 6 && panelFilled(form)));
+                    Assert.Equal(new[] { "?FOCL:;", "?PSEL:;", "?PROG:3;", "?ALRM:;", "?WOBL:;", "?TRAK:;" }, peer.Lines.Take(6));
 
-                Assert.Equal("300 mm", UI.Text(form, "lblFocalLen"));
-                Assert.Equal(new[] { "3", "Linear", "120 Hz", "1.5 mm", "0.2 mm" },
-                             new[] { "lblWobbleProg", "lblWobbleMode", "lblWobbleFreq", "lblWobbleAmp", "lblWobbleOffset" }.Select(l => UI.Text(form, l)));
-                Assert.True(lit(form, "ledWobbleActive"));
-                Assert.False(lit(form, "ledInterlock"));
-                Assert.True(UI.Find<CheckBox>(form, "ckbxWobbleEnable").Checked);
+                    Assert.Equal("300 mm", UI.Text(form, "lblFocalLen"));
+                    Assert.Equal(new[] { "3", "Linear", "120 Hz", "1.5 mm", "0.2 mm" },
+                                 new[] { "lblWobbleProg", "lblWobbleMode", "lblWobbleFreq", "lblWobbleAmp", "lblWobbleOffset" }.Select(l => UI.Text(form, l)));
+                    Assert.True(lit(form, "ledWobbleActive"));
+                    Assert.False(lit(form, "ledInterlock"));
+                    Assert.True(UI.Find<CheckBox>(form, "ckbxWobbleEnable").Checked);
 
-                UI.Click(form, "btnClearAlarm");
-                UI.Find<CheckBox>(form, "ckbxTrackingEnable").Checked = false;
-                Assert.True(UI.WaitFor(() => peer.Received("*CALM:;") && peer.Received("*TRAK:0;1;")));
+                    UI.Click(form, "btnClearAlarm");
+                    UI.Find<CheckBox>(form, "ckbxTrackingEnable").Checked = false;
+                    Assert.True(UI.WaitFor(() => peer.Received("*CALM:;") && peer.Received("*TRAK:0;1;")));
 
-                UI.Click(form, "btnWobblerDisconnect");
-                Assert.Equal("Disconnected", form.WobConn1Status.Text);
-                Assert.Equal("Disconnected", form.WobConn2Status.Text);
-            });
+                    UI.Click(form, "btnWobblerDisconnect");
+                    Assert.Equal("Disconnected", form.WobConn1Status.Text);
+                    Assert.Equal("Disconnected", form.WobConn2Status.Text);
+                });
+        }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+        }
     }
 
     [Fact]
@@ -96,6 +105,26 @@ public class WobblerTests
                 Assert.True(UI.WaitFor(() => peer.Connections == 4, 9000));
                 Assert.Equal("Connected", form.WobConn1Status.Text);
                 Assert.Equal("Connected", form.WobConn2Status.Text);
+            });
+    }
+
+    [Fact]
+    public void RebuildKeepsTryingWhileTheTrackingLinkIsDown()
+    {
+        using (Peer control = new Peer("127.0.0.1", 10001))
+            UI.With(UI.SettingsFile(s => { }), form =>
+            {
+                using (Peer tracking = new Peer("127.0.0.1", 27183))
+                {
+                    UI.Click(form, "btnWobblerConnect");
+                    Assert.True(UI.WaitFor(() => tracking.Connections == 1));
+                }
+                Assert.True(UI.WaitFor(() => form.WobConn2Status.Text == "Disconnected"));
+                using (Peer tracking = new Peer("127.0.0.1", 27183))
+                {
+                    Assert.True(UI.WaitFor(() => form.WobConn2Status.Text == "Connected"));
+                    Assert.Equal("Connected", form.WobConn1Status.Text);
+                }
             });
     }
 
