@@ -65,8 +65,8 @@ namespace WobblerSeamTracker
                     SeamTrackerDLL.setExposureTime((int)settings.ExposureTime);
                     SeamTrackerDLL.setCameraOffset((int)settings.CameraOffset);
 
-                    SeamTrackerDLL.setAlgorithmWindow(settings.X1location, (592 - settings.Y2location),
-                                                      settings.X2location, (592 - settings.Y1location),
+                    SeamTrackerDLL.setAlgorithmWindow(settings.X1location, (NR - settings.Y2location),
+                                                      settings.X2location, (NR - settings.Y1location),
                                                       settings.QualityStep, settings.QualityLSE,
                                                       (int)(settings.MaxSeamWidth * 1000 / settings.MicronPerPixel),
                                                       (float)settings.SlopeMin, (float)settings.SlopeMax,
@@ -104,7 +104,6 @@ namespace WobblerSeamTracker
                     this.connected = true;
 
                     ColorPalette tempPalette = image.Palette;
-                    Color[] entries = tempPalette.Entries;
 
                     for (int i = 0; i < 256; i++) tempPalette.Entries[i] = Color.FromArgb(i, i, i);
                     image.Palette = tempPalette;
@@ -162,8 +161,7 @@ namespace WobblerSeamTracker
                 byte ec = SeamTrackerDLL.returnErrorCode();
                 micron_per_pixel = (float)this.settings.MicronPerPixel;
 
-                int counter = delayLSE2Val++;
-                int delayOffset = counter % 5;
+                int delayOffset = delayLSE2Val++ % 5;
                 lse = SeamTrackerDLL.returnLSE();
                 seam_width_px = SeamTrackerDLL.returnSeamWidth();
                 seam_width_mm = seam_width_px * 0.001f * (float)this.settings.MicronPerPixel;
@@ -226,8 +224,8 @@ namespace WobblerSeamTracker
 
                 Rectangle maskArea;
                 if(this.showMaskArea == true){
-                     maskArea = new Rectangle(Convert.ToInt32(this.settings.X1location), Convert.ToInt32(this.settings.Y1location),
-                                              Convert.ToInt32(this.settings.X2location - this.settings.X1location), Convert.ToInt32(this.settings.Y2location - this.settings.Y1location));
+                     maskArea = new Rectangle(this.settings.X1location, this.settings.Y1location,
+                                              this.settings.X2location - this.settings.X1location, this.settings.Y2location - this.settings.Y1location);
                 }else{
                     maskArea = new Rectangle(0, 0, image.Width, image.Height);
                 }
