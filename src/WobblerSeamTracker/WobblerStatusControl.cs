@@ -101,32 +101,21 @@ namespace WobblerSeamTracker
 
         public void updateWobbleProgram(WobbleStatus status)
         {
-            MethodInvoker updateWobblerStatusFunc = null;
-
             try
             {
-                if (updateWobblerStatusFunc == null)
+                this.Invoke((MethodInvoker)(() =>
                 {
-
-                  updateWobblerStatusFunc = new MethodInvoker(() =>
-                  {
-                      // A mode outside 0..4 throws inside the delegate. The catch below logs it,
-                      // but the program and frequency labels set before the failing lookup keep
-                      // their new values.
-                      int mode_type = Convert.ToInt16(status.Mode);
-
-                      lblWobbleProg.Text = status.ProgramID.ToString();
-                      lblWobbleMode.Text = wobbleModes[mode_type];
-                      lblWobbleFreq.Text = status.Frequency.ToString() + " Hz";
-                      lblWobbleAmp.Text = status.Amplitude.ToString() + " mm";
-                      lblWobbleOffset.Text = status.Offset.ToString() + " mm";
-                      lblWobbleMaterialSpeed.Text = status.MSpeed.ToString() + " mm/s";
-                      // Any positive TrackEnable counts as enabled.
-                      ledSeamTrackEnabled.Status = status.TrackEnable > 0 ? true : false;
-                  });
-                }
-
-                this.Invoke(updateWobblerStatusFunc);
+                    // A mode outside 0..4 throws inside the delegate. The catch below logs it,
+                    // but the program label set before the failing lookup keeps its new value.
+                    lblWobbleProg.Text = status.ProgramID.ToString();
+                    lblWobbleMode.Text = wobbleModes[status.Mode];
+                    lblWobbleFreq.Text = status.Frequency.ToString() + " Hz";
+                    lblWobbleAmp.Text = status.Amplitude.ToString() + " mm";
+                    lblWobbleOffset.Text = status.Offset.ToString() + " mm";
+                    lblWobbleMaterialSpeed.Text = status.MSpeed.ToString() + " mm/s";
+                    // Any positive TrackEnable counts as enabled.
+                    ledSeamTrackEnabled.Status = status.TrackEnable > 0;
+                }));
             }
             catch (Exception ex)
             {
@@ -176,37 +165,32 @@ namespace WobblerSeamTracker
         {
             try
             {
-                // initialize alarm field with all bits set 
-                int alarm = 0xFFFF;
-
                 // read the alarm field and set the LEDs on the UI thread
                 this.Invoke((MethodInvoker)(() =>
                 {
-                    alarm = alarms;
-
                     // System Not Okay 
-                    ledSystemOk.Status = ((alarm & SYSTEM_NOT_OKAY) == SYSTEM_NOT_OKAY) ? true : false;
+                    ledSystemOk.Status = (alarms & SYSTEM_NOT_OKAY) == SYSTEM_NOT_OKAY;
 
                     // Interlock Open  
-                    ledInterlock.Status = ((alarm & INTERLOCK_OPEN) == INTERLOCK_OPEN) ? true : false;
+                    ledInterlock.Status = (alarms & INTERLOCK_OPEN) == INTERLOCK_OPEN;
 
                     // Wobble Active  
-                    ledWobbleActive.Status = ((alarm & WOBBLE_ACTIVE) == WOBBLE_ACTIVE) ? true : false;
+                    ledWobbleActive.Status = (alarms & WOBBLE_ACTIVE) == WOBBLE_ACTIVE;
 
                     // X-Axis Fault 
-                    ledXAxisFault.Status = ((alarm & X_AXIS_FAULT) == X_AXIS_FAULT) ? true : false;
+                    ledXAxisFault.Status = (alarms & X_AXIS_FAULT) == X_AXIS_FAULT;
 
                     // Y-Axis Fault 
-                    ledYAxisFault.Status = ((alarm & Y_AXIS_FAULT) == Y_AXIS_FAULT) ? true : false;
+                    ledYAxisFault.Status = (alarms & Y_AXIS_FAULT) == Y_AXIS_FAULT;
 
                     // X-Position Fault 
-                    ledXPosFault.Status = ((alarm & X_POSITION_FAULT) == X_POSITION_FAULT) ? true: false;
+                    ledXPosFault.Status = (alarms & X_POSITION_FAULT) == X_POSITION_FAULT;
 
                     // Y-Position Fault 
-                    ledYPosFault.Status = ((alarm & Y_POSITION_FAULT) == Y_POSITION_FAULT) ? true : false;
+                    ledYPosFault.Status = (alarms & Y_POSITION_FAULT) == Y_POSITION_FAULT;
 
                     // Thermal Fault 
-                    ledThermalFault.Status = ((alarm & THERMAL_SWITCH) == THERMAL_SWITCH) ? true : false;
+                    ledThermalFault.Status = (alarms & THERMAL_SWITCH) == THERMAL_SWITCH;
                 }));
 
             }
