@@ -178,7 +178,7 @@ namespace RenbeRio {
         private void timer_Tick(object sender, EventArgs e) {
             if (blink == true && status == true){
 
-                blinkStatus = (blinkStatus == false) ? true : false;
+                blinkStatus = !blinkStatus;
                 switch (setColor){
                     case lColors.Red:
                         if (blinkStatus == true){

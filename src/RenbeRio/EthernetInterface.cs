@@ -58,7 +58,7 @@ namespace RenbeRio {
             try {
                 if (netStream.CanWrite) {
                     lock (netStream) {
-                        Byte[] outData = Encoding.ASCII.GetBytes(data.ToString());
+                        Byte[] outData = Encoding.ASCII.GetBytes(data);
                         netStream.Write(outData, 0, outData.Length);
                     }
                 }
