@@ -45,10 +45,10 @@ namespace WobblerSeamTracker
             pnlView.Controls.Add(viewForm);
             viewForm.Show();
 
-            ckbxMask.Checked = settings.MainSettings.ckbxMaskLocation;
-            ckbxSeamTrackLine.Checked = settings.MainSettings.ckbxSeamTrackLineLocation;
-            ckbxProcArea.Checked = settings.MainSettings.ckbxProcAreaLocation;
-            ckbxCrossHairs.Checked = settings.MainSettings.ckbxCrossHairsLocation;
+            ckbxMask.Checked = settings.MainSettings.ckbxMaskChecked;
+            ckbxSeamTrackLine.Checked = settings.MainSettings.ckbxSeamTrackLineChecked;
+            ckbxProcArea.Checked = settings.MainSettings.ckbxProcAreaChecked;
+            ckbxCrossHairs.Checked = settings.MainSettings.ckbxCrossHairsChecked;
         }
 
         public int FocalLength
@@ -230,28 +230,28 @@ namespace WobblerSeamTracker
         private void ckbxMask_CheckedChanged(object sender, EventArgs e)
         {
             camera.ShowMaskArea = ckbxMask.Checked;
-            settings.MainSettings.ckbxMaskLocation = ckbxMask.Checked;
+            settings.MainSettings.ckbxMaskChecked = ckbxMask.Checked;
             saveSettings();
         }
 
         private void ckbxSeamTrackLine_CheckedChanged(object sender, EventArgs e)
         {
             camera.ShowtrackLine = ckbxSeamTrackLine.Checked;
-            settings.MainSettings.ckbxSeamTrackLineLocation = ckbxSeamTrackLine.Checked;
+            settings.MainSettings.ckbxSeamTrackLineChecked = ckbxSeamTrackLine.Checked;
             saveSettings();
         }
 
         private void ckbxProcArea_CheckedChanged(object sender, EventArgs e)
         {
             camera.ShowProcArea = ckbxProcArea.Checked;
-            settings.MainSettings.ckbxProcAreaLocation = ckbxProcArea.Checked;
+            settings.MainSettings.ckbxProcAreaChecked = ckbxProcArea.Checked;
             saveSettings();
         }
 
         private void ckbxCrossHairs_CheckedChanged(object sender, EventArgs e)
         {
             showCrossHairs();
-            settings.MainSettings.ckbxCrossHairsLocation = ckbxCrossHairs.Checked;
+            settings.MainSettings.ckbxCrossHairsChecked = ckbxCrossHairs.Checked;
             saveSettings();
         }
     }

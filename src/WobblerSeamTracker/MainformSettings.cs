@@ -5,7 +5,7 @@ namespace WobblerSeamTracker {
         private bool _ckbxSeamTrackLineChecked;
         private bool _ckbxProcAreaChecked;
         private bool _ckbxCrossHairsChecked;
-        public bool ckbxMaskLocation {
+        public bool ckbxMaskChecked {
             get {
                 return _ckbxMaskChecked;
             }
@@ -13,7 +13,7 @@ namespace WobblerSeamTracker {
                 _ckbxMaskChecked = value;
             }
         }
-        public bool ckbxSeamTrackLineLocation {
+        public bool ckbxSeamTrackLineChecked {
             get {
                 return _ckbxSeamTrackLineChecked;
             }
@@ -21,7 +21,7 @@ namespace WobblerSeamTracker {
                 _ckbxSeamTrackLineChecked = value;
             }
         }
-        public bool ckbxProcAreaLocation {
+        public bool ckbxProcAreaChecked {
             get {
                 return _ckbxProcAreaChecked;
             }
@@ -29,7 +29,7 @@ namespace WobblerSeamTracker {
                 _ckbxProcAreaChecked = value;
             }
         }
-        public bool ckbxCrossHairsLocation {
+        public bool ckbxCrossHairsChecked {
             get {
                 return _ckbxCrossHairsChecked;
             }
