@@ -15,8 +15,6 @@ namespace WobblerSeamTracker
     {
         public event EventHandler<PaintEventArgs> Paint;
 
-        private Form form;
-
         public GraphicalOverlay(IContainer container)
         {
             container.Add(this);
@@ -24,25 +22,15 @@ namespace WobblerSeamTracker
 
         public Form Owner
         {
-            set
-            {
-                if (form != null)
-                    hookPaint(form, false);
-                form = value;
-                if (form != null)
-                    hookPaint(form, true);
-            }
+            set { hookPaint(value); }
         }
 
-        private void hookPaint(Control control, bool hook)
+        private void hookPaint(Control control)
         {
-            if (hook)
-                control.Paint += new PaintEventHandler(this.control_Paint);
-            else
-                control.Paint -= new PaintEventHandler(this.control_Paint);
+            control.Paint += new PaintEventHandler(this.control_Paint);
 
             foreach (Control child in control.Controls)
-                hookPaint(child, hook);
+                hookPaint(child);
         }
 
         private void control_Paint(object sender, PaintEventArgs e)
